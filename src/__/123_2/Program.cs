@@ -12,7 +12,7 @@ namespace 軟體更新測試
 
 		static void Main()
         {
-			if (Environment.OSVersion.Version.Major >= 6)
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
 				SetProcessDPIAware();
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);

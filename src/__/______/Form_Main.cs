@@ -15,7 +15,7 @@ namespace 軟體更新測試
 		public Form_Main()
 		{
 			InitializeComponent();
-			uFile = "URLIT\\" + DateTime.Now.ToFileTime().ToString() + ".uit";
+			uFile = Path.Combine("URLIT", DateTime.Now.ToFileTime().ToString() + ".uit");
 			FileStream f_stream = new FileStream(uFile, FileMode.Create);
 			f_stream.Close();
 			f_stream.Dispose();
