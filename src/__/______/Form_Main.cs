@@ -34,7 +34,7 @@ namespace 軟體更新測試
 				version = s_reader.ReadToEnd();
 				Debug.WriteLine("目前版本 : " + version);
 
-				string put = catchAndReadHTML("https://update-server.example/version_update", "UTF8");
+				string put = catchAndReadHTML(Properties.Settings.Default.UpdateUrl, "UTF8");
 				int start = put.IndexOf("new_version") + "new_version".Length + 2;
 				if (put.IndexOf("new_version") < 0 || start + 3 > put.Length) return;
 				string new_version = put.Substring(start, 3);
