@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,8 +24,40 @@ namespace 軟體更新測試.Tests
 
 		public void Dispose()
 		{
+			if (server != null) server.Close();
 			Directory.SetCurrentDirectory(oldDir);
 			Directory.Delete(workDir, true);
+		}
+
+		HttpListener server;
+
+		// 在本機的空連接埠上提供版本頁（page 為 null 時不啟動伺服器），並把 UpdateUrl 指向它
+		void Serve(string page)
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+			free.Stop();
+			Properties.Settings.Default["UpdateUrl"] = url + "version_update";
+			if (!File.Exists("version.ver")) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "version.ver"), "version.ver");
+			if (page == null) return;
+			server = new HttpListener();
+			server.Prefixes.Add(url);
+			server.Start();
+			new Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						HttpListenerContext context = server.GetContext();
+						byte[] body = Encoding.UTF8.GetBytes(page);
+						context.Response.OutputStream.Write(body, 0, body.Length);
+						context.Response.Close();
+					}
+				}
+				catch { }
+			}) { IsBackground = true }.Start();
 		}
 
 		static string[] Seats()
@@ -34,7 +70,7 @@ namespace 軟體更新測試.Tests
 		{
 			bool asked = false;
 			int ticks = 0;
-			Timer timer = new Timer { Interval = 100 };
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 			timer.Tick += (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -65,6 +101,36 @@ namespace 軟體更新測試.Tests
 			Assert.False(Run(new Form_Main(), "", DialogResult.OK));
 			File.Create(Path.Combine("URLIT", "4.uit")).Close();
 			Assert.True(Run(new Form_Main(), "", DialogResult.OK));
+		}
+
+		[Fact]
+		public void 有新版本時詢問_回答是才啟動更新程式()
+		{
+			string updater = Path.Combine("更新軟體", "bin", "Debug", "net6.0-windows");
+			Directory.CreateDirectory(updater);
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "更新軟體.exe"), Path.Combine(updater, "更新軟體.exe"));
+			Serve("<p id=\"new_version\">1.1</p>");
+			Assert.True(Run(new Form_Main(), "update", DialogResult.No));
+			Assert.False(File.Exists("更新軟體.log"));
+			Assert.True(Run(new Form_Main(), "update", DialogResult.Yes));
+			for (int i = 0; i < 100 && !File.Exists("更新軟體.log"); i++) Thread.Sleep(100);
+			Assert.True(File.Exists("更新軟體.log"));
+		}
+
+		[Fact]
+		public void 已是最新版本時不詢問()
+		{
+			Serve("<p id=\"new_version\">1.0</p>");
+			Assert.False(Run(new Form_Main(), "update", DialogResult.Yes));
+		}
+
+		[Fact]
+		public void 伺服器連不到或沒有版本時不詢問()
+		{
+			Serve(null);
+			Assert.False(Run(new Form_Main(), "update", DialogResult.Yes));
+			Serve("<p>1.1</p>");
+			Assert.False(Run(new Form_Main(), "update", DialogResult.Yes));
 		}
 	}
 }
