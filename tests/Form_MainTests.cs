@@ -92,6 +92,7 @@ namespace 軟體更新測試.Tests
 			Assert.Single(Seats());
 			Run(form, "", DialogResult.OK);
 			Assert.Empty(Seats());
+			Assert.True(typeof(Program).Assembly.EntryPoint.IsDefined(typeof(STAThreadAttribute), false));
 		}
 
 		[Fact]
@@ -121,7 +122,12 @@ namespace 軟體更新測試.Tests
 		public void 已是最新版本時不詢問()
 		{
 			Serve("<p id=\"new_version\">1.0</p>");
-			Assert.False(Run(new Form_Main(), "update", DialogResult.Yes));
+			Form_Main form = new Form_Main();
+			bool written = false;
+			// 比對版本之後，version.ver 已不再被開著，可以由更新程式改寫
+			form.Shown += (s, e) => { try { File.WriteAllText("version.ver", "1.0"); written = true; } catch (IOException) { } };
+			Assert.False(Run(form, "update", DialogResult.Yes));
+			Assert.True(written);
 		}
 
 		[Fact]

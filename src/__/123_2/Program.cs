@@ -7,9 +7,9 @@ namespace 軟體更新測試
     static class Program
     {
 		[DllImport("user32.dll", EntryPoint = "SetProcessDPIAware")]
-		[STAThread]
 		public static extern bool SetProcessDPIAware();
 
+		[STAThread]
 		static void Main()
         {
 			if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)

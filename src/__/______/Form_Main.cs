@@ -32,6 +32,7 @@ namespace 軟體更新測試
 				StreamReader s_reader = new StreamReader(f_stream);
 
 				version = s_reader.ReadToEnd();
+				s_reader.Close();
 				Debug.WriteLine("目前版本 : " + version);
 
 				string put = catchAndReadHTML(Properties.Settings.Default.UpdateUrl, "UTF8");
