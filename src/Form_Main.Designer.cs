@@ -450,7 +450,7 @@ namespace 軟體更新測試
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Form1";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Main_FormClosing);
-			this.Shown += new System.EventHandler(this.Form1_Shown);
+			this.Shown += new System.EventHandler(this.Form_Main_Shown);
 			this.panel_Imformation.ResumeLayout(false);
 			this.panel_Imformation.PerformLayout();
 			this.flp_Function_Left.ResumeLayout(false);

@@ -35,10 +35,10 @@ namespace 軟體更新測試
 				s_reader.Close();
 				Debug.WriteLine("目前版本 : " + version);
 
-				string put = catchAndReadHTML(Properties.Settings.Default.UpdateUrl, "UTF8");
-				int start = put.IndexOf("new_version") + "new_version".Length + 2;
-				if (put.IndexOf("new_version") < 0 || start + 3 > put.Length) return;
-				string new_version = put.Substring(start, 3);
+				string html = catchAndReadHTML(Properties.Settings.Default.UpdateUrl, "UTF8");
+				int start = html.IndexOf("new_version") + "new_version".Length + 2;
+				if (html.IndexOf("new_version") < 0 || start + 3 > html.Length) return;
+				string new_version = html.Substring(start, 3);
 				Debug.WriteLine("最新版本 : " + new_version);
 
 				if (!new_version.Equals(version)) 
@@ -117,7 +117,7 @@ namespace 軟體更新測試
 			}
 		}
 
-		private void Form1_Shown(object sender, EventArgs e)
+		private void Form_Main_Shown(object sender, EventArgs e)
 		{
 			checkVersion();
 			checkUser();
