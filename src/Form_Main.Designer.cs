@@ -32,13 +32,13 @@ namespace 軟體更新測試
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 			this.lbl_Title = new System.Windows.Forms.Label();
 			this.panel_Information_Right = new System.Windows.Forms.Panel();
-			this.panel_Information_Button = new System.Windows.Forms.Panel();
-			this.panel_Imformation = new System.Windows.Forms.Panel();
+			this.panel_Information_Bottom = new System.Windows.Forms.Panel();
+			this.panel_Information = new System.Windows.Forms.Panel();
 			this.tbx_Information = new System.Windows.Forms.TextBox();
 			this.panel_Information_Left = new System.Windows.Forms.Panel();
 			this.panel_Function_Right = new System.Windows.Forms.Panel();
 			this.panel_Function_Left = new System.Windows.Forms.Panel();
-			this.panel_Function_Button = new System.Windows.Forms.Panel();
+			this.panel_Function_Bottom = new System.Windows.Forms.Panel();
 			this.panel_Function_Top = new System.Windows.Forms.Panel();
 			this.flp_Function_Left = new System.Windows.Forms.FlowLayoutPanel();
 			this.btn_Business = new System.Windows.Forms.Button();
@@ -61,7 +61,7 @@ namespace 軟體更新測試
 			this.button13 = new System.Windows.Forms.Button();
 			this.button14 = new System.Windows.Forms.Button();
 			this.button15 = new System.Windows.Forms.Button();
-			this.panel_Imformation.SuspendLayout();
+			this.panel_Information.SuspendLayout();
 			this.flp_Function_Left.SuspendLayout();
 			this.panel_Function.SuspendLayout();
 			this.flp_Function_Right.SuspendLayout();
@@ -88,28 +88,28 @@ namespace 軟體更新測試
 			this.panel_Information_Right.Size = new System.Drawing.Size(51, 610);
 			this.panel_Information_Right.TabIndex = 2;
 			// 
-			// panel_Information_Button
+			// panel_Information_Bottom
 			// 
-			this.panel_Information_Button.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.panel_Information_Button.Location = new System.Drawing.Point(0, 610);
-			this.panel_Information_Button.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
-			this.panel_Information_Button.Name = "panel_Information_Button";
-			this.panel_Information_Button.Size = new System.Drawing.Size(1993, 58);
-			this.panel_Information_Button.TabIndex = 0;
+			this.panel_Information_Bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.panel_Information_Bottom.Location = new System.Drawing.Point(0, 610);
+			this.panel_Information_Bottom.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+			this.panel_Information_Bottom.Name = "panel_Information_Bottom";
+			this.panel_Information_Bottom.Size = new System.Drawing.Size(1993, 58);
+			this.panel_Information_Bottom.TabIndex = 0;
 			// 
-			// panel_Imformation
+			// panel_Information
 			// 
-			this.panel_Imformation.Controls.Add(this.tbx_Information);
-			this.panel_Imformation.Controls.Add(this.lbl_Title);
-			this.panel_Imformation.Controls.Add(this.panel_Information_Right);
-			this.panel_Imformation.Controls.Add(this.panel_Information_Left);
-			this.panel_Imformation.Controls.Add(this.panel_Information_Button);
-			this.panel_Imformation.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.panel_Imformation.Location = new System.Drawing.Point(0, 698);
-			this.panel_Imformation.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
-			this.panel_Imformation.Name = "panel_Imformation";
-			this.panel_Imformation.Size = new System.Drawing.Size(1993, 668);
-			this.panel_Imformation.TabIndex = 7;
+			this.panel_Information.Controls.Add(this.tbx_Information);
+			this.panel_Information.Controls.Add(this.lbl_Title);
+			this.panel_Information.Controls.Add(this.panel_Information_Right);
+			this.panel_Information.Controls.Add(this.panel_Information_Left);
+			this.panel_Information.Controls.Add(this.panel_Information_Bottom);
+			this.panel_Information.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panel_Information.Location = new System.Drawing.Point(0, 698);
+			this.panel_Information.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+			this.panel_Information.Name = "panel_Information";
+			this.panel_Information.Size = new System.Drawing.Size(1993, 668);
+			this.panel_Information.TabIndex = 7;
 			// 
 			// tbx_Information
 			// 
@@ -156,15 +156,15 @@ namespace 軟體更新測試
 			this.panel_Function_Left.Size = new System.Drawing.Size(51, 576);
 			this.panel_Function_Left.TabIndex = 4;
 			// 
-			// panel_Function_Button
+			// panel_Function_Bottom
 			// 
-			this.panel_Function_Button.BackColor = System.Drawing.SystemColors.ActiveCaption;
-			this.panel_Function_Button.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.panel_Function_Button.Location = new System.Drawing.Point(0, 648);
-			this.panel_Function_Button.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
-			this.panel_Function_Button.Name = "panel_Function_Button";
-			this.panel_Function_Button.Size = new System.Drawing.Size(1993, 50);
-			this.panel_Function_Button.TabIndex = 3;
+			this.panel_Function_Bottom.BackColor = System.Drawing.SystemColors.ActiveCaption;
+			this.panel_Function_Bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.panel_Function_Bottom.Location = new System.Drawing.Point(0, 648);
+			this.panel_Function_Bottom.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+			this.panel_Function_Bottom.Name = "panel_Function_Bottom";
+			this.panel_Function_Bottom.Size = new System.Drawing.Size(1993, 50);
+			this.panel_Function_Bottom.TabIndex = 3;
 			// 
 			// panel_Function_Top
 			// 
@@ -329,7 +329,7 @@ namespace 軟體更新測試
 			this.panel_Function.Controls.Add(this.flp_Function_Left);
 			this.panel_Function.Controls.Add(this.panel_Function_Right);
 			this.panel_Function.Controls.Add(this.panel_Function_Left);
-			this.panel_Function.Controls.Add(this.panel_Function_Button);
+			this.panel_Function.Controls.Add(this.panel_Function_Bottom);
 			this.panel_Function.Controls.Add(this.panel_Function_Top);
 			this.panel_Function.Dock = System.Windows.Forms.DockStyle.Top;
 			this.panel_Function.Location = new System.Drawing.Point(0, 0);
@@ -443,7 +443,7 @@ namespace 軟體更新測試
 			this.AutoScaleDimensions = new System.Drawing.SizeF(168F, 168F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 			this.ClientSize = new System.Drawing.Size(1993, 1366);
-			this.Controls.Add(this.panel_Imformation);
+			this.Controls.Add(this.panel_Information);
 			this.Controls.Add(this.panel_Function);
 			this.Margin = new System.Windows.Forms.Padding(4);
 			this.Name = "Form_Main";
@@ -451,8 +451,8 @@ namespace 軟體更新測試
 			this.Text = "Form1";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Main_FormClosing);
 			this.Shown += new System.EventHandler(this.Form_Main_Shown);
-			this.panel_Imformation.ResumeLayout(false);
-			this.panel_Imformation.PerformLayout();
+			this.panel_Information.ResumeLayout(false);
+			this.panel_Information.PerformLayout();
 			this.flp_Function_Left.ResumeLayout(false);
 			this.panel_Function.ResumeLayout(false);
 			this.flp_Function_Right.ResumeLayout(false);
@@ -464,13 +464,13 @@ namespace 軟體更新測試
 
 		private System.Windows.Forms.Label lbl_Title;
 		private System.Windows.Forms.Panel panel_Information_Right;
-		private System.Windows.Forms.Panel panel_Information_Button;
-		private System.Windows.Forms.Panel panel_Imformation;
+		private System.Windows.Forms.Panel panel_Information_Bottom;
+		private System.Windows.Forms.Panel panel_Information;
 		private System.Windows.Forms.TextBox tbx_Information;
 		private System.Windows.Forms.Panel panel_Information_Left;
 		private System.Windows.Forms.Panel panel_Function_Right;
 		private System.Windows.Forms.Panel panel_Function_Left;
-		private System.Windows.Forms.Panel panel_Function_Button;
+		private System.Windows.Forms.Panel panel_Function_Bottom;
 		private System.Windows.Forms.Panel panel_Function_Top;
 		private System.Windows.Forms.FlowLayoutPanel flp_Function_Left;
 		private System.Windows.Forms.Button btn_Business;
